@@ -19,8 +19,7 @@ namespace VyukovaHra
         public Snake(int x, int y)
         {
             telo = new List<clanek>();
-            // The constructor's x and y are not used, so every snake starts as one segment at 5,5.
-            telo.Add(new clanek(0, 5, 5));
+            telo.Add(new clanek(0, x, y));
             _barva = Color.Red;
             _bhlava = Color.Orchid;
         }
