@@ -5,8 +5,7 @@ namespace VyukovaHra
         static public bool liche(int x)
         {
             // The remainder of a negative odd number is -1, which is also counted as odd.
-            double zb = x % 2;
-            if (zb != 0)
+            if (x % 2 != 0)
             {
                 return true;
             }
